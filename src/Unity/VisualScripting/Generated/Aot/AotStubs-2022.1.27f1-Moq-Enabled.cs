@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
   /// generic type. The values it computes are never returned.
   /// </summary>
   [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
     /// <summary>
     /// A truth test on a ScriptGraphAsset binds to the implicit bool conversion declared on

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// them. The attribute keeps this class and each stub from being removed by managed code
     /// stripping, since nothing in the file refers to them.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Covers the true/false test a graph applies to a RawImage. Every value here is null, so
