@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// One test a job of ../shared/JOBS.md, played through the example's scenes and commands.
+public class JobTests
+{
+    public JobTests()
+    {
+        Play.Start();
+    }
+
+    static GameObject Find(string name)
+    {
+        return Engine.Objects.First(o => o.name == name);
+    }
+
+    static void AssertAt(float x, float y, Vector3 position)
+    {
+        Assert.Equal(x, position.x, 3);
+        Assert.Equal(y, position.y, 3);
+    }
+
+    [Fact]
+    public void J1_MenuButtonsLoadTheScenesAndQuit()
+    {
+        Play.Run("new");
+        Assert.Equal("Level 1", SceneManager.GetActiveScene().name);
+        Play.Run("back");
+        Assert.Equal(0, SceneManager.GetActiveScene().buildIndex);
+        bool quit = false;
+        Action onQuit = () => quit = true;
+        Application.quitting += onQuit;
+        Play.Run("quit");
+        Application.quitting -= onQuit;
+        Assert.True(quit);
+    }
+
+    [Fact]
+    public void J2_TheSliderStoresTheVolume()
+    {
+        Play.Run("volume 0.25");
+        Assert.Equal(0.25f, Find("AudioManager").GetComponent<AudioManager>().audioVolume);
+    }
+
+    [Fact]
+    public void J3_ArrowsMoveThePlayerAtThreeUnitsASecond()
+    {
+        Play.Run("new");
+        Play.Run("right 30");
+        AssertAt(1.5f, 0, Find("Player").transform.position);
+        Play.Run("wait 1");
+        AssertAt(1.5f, 0, Find("Player").transform.position);
+        Play.Run("down 20");
+        AssertAt(1.5f, -1, Find("Player").transform.position);
+    }
+
+    [Fact]
+    public void J4_OnlyThePlayerBringsUpAFriendsPrompt()
+    {
+        Play.Run("new");
+        Assert.Contains("Happy prompt: PRESS E TO TALK", Play.Run("right 25"));
+        Play.Run("left 25");
+        Assert.False(Find("Happy prompt").activeSelf);
+        Assert.DoesNotContain("prompt", Play.Run("ball 4 0"));
+    }
+
+    [Fact]
+    public void J7_ClickingAFriendSetsItsColour()
+    {
+        Play.Run("new");
+        Play.Run("click Happy");
+        Color color = Find("Happy").GetComponent<SpriteRenderer>().color;
+        Assert.Equal((255f, 255f, 255f, 200f), (color.r, color.g, color.b, color.a));
+    }
+
+    [Fact]
+    public void J8_TheTopBallOnTheTopLineRecordsACheckpoint()
+    {
+        Play.Run("new");
+        Play.Run("right 80");
+        Play.Run("up 60");
+        Assert.Equal(1, Engine.Objects.Count(o => o.name == "TopLine"));
+        Assert.Equal(new Vector3(0, 0, 0), GameManager.GM.lastCheckPointPos);
+        Play.Run("ball 4.5 3.25");
+        Assert.Equal(new Vector3(4.5f, 3.25f, 0), Engine.Objects.Last(o => o.name == "TopLine").transform.position);
+        Assert.Equal(new Vector3(4.5f, 3.25f, 0), GameManager.GM.lastCheckPointPos);
+        Play.Run("checkpoint");
+        Assert.Equal(3, Engine.Objects.Count(o => o.name == "TopLine"));
+        Assert.Equal(new Vector3(4, 3, 0), GameManager.GM.lastCheckPointPos);
+    }
+
+    [Fact]
+    public void J9_RestartReloadsTheLevelOneSecondLater()
+    {
+        Play.Run("new");
+        Play.Run("ball 4.5 3.25");
+        Play.Run("right 10");
+        GameManager before = GameManager.GM;
+        GameObject ball = Find("Top Ball");
+        Play.Run("restart");
+        Play.Run("wait 0.9");
+        Assert.Same(before, GameManager.GM);
+        Play.Run("wait 0.1");
+        Assert.NotSame(before, GameManager.GM);
+        Assert.True(ball == null);
+        AssertAt(4.5f, 3.25f, ball.transform.position);
+        AssertAt(0, 3, Find("Top Ball").transform.position);
+        AssertAt(0, 0, Find("Player").transform.position);
+        Assert.Equal(new Vector3(0, 0, 0), GameManager.GM.lastCheckPointPos);
+    }
+}
