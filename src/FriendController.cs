@@ -16,10 +16,9 @@ public class FriendController : MonoBehaviour
     public GameObject InteractSheet;
 
     /// <summary>
-    /// Each friend object keeps its own copy of this count. It is separate from
-    /// GameManager.FriendCounter.
+    /// The count of friends met is GameManager.GM.FriendCounter, which every friend shares.
     /// </summary>
-    private int FriendCounter = 0;
+    private int FriendCounter { get => GameManager.GM.FriendCounter; set => GameManager.GM.FriendCounter = value; }
 
     public void OnMouseDown()
     {
@@ -58,11 +57,12 @@ public class FriendController : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Happy")
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "I'm really happy to see you!";
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
                 FriendCounter++;

@@ -39,12 +39,13 @@ public class FunnyController : MonoBehaviour
         // GetKeyDown is true only in the frame the key went down.
         if (Input.GetKeyDown(KeyCode.E))
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "lol so funny";
 
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
             }

@@ -39,12 +39,13 @@ public class GoodController : MonoBehaviour
         // True only in the single frame the key was pressed.
         if (Input.GetKeyDown(KeyCode.E))
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "yes and that is good";
 
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
             }

@@ -41,12 +41,13 @@ public class HappyController : MonoBehaviour
         // GetKeyDown fires once per press, not while the key is held.
         if (Input.GetKeyDown(KeyCode.E))
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "Hello, nice to see you!";
 
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
             }

@@ -39,12 +39,13 @@ public class LaughController : MonoBehaviour
         // True only in the frame the key went down, so holding E does not repeat.
         if (Input.GetKeyDown(KeyCode.E))
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "ive been waiting for you";
 
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
             }

@@ -39,12 +39,13 @@ public class OhyeController : MonoBehaviour
         // GetKeyDown reports only the first frame of a press.
         if (Input.GetKeyDown(KeyCode.E))
         {
+            bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
             DialogSheet.SetActive(true);
             //SHOW THE DIALOG
             DialogText.text = "oh my gosh hi";
 
-            if (Input.GetKeyDown(KeyCode.E))
+            if (wasOpen)
             {
                 DialogSheet.SetActive(false);
             }

@@ -17,6 +17,18 @@ public class JobTests
         return Engine.Objects.First(o => o.name == name);
     }
 
+    static readonly string[] OneLineFriends = { "Funny", "Good", "Happy", "Laugh", "Ohye", "Pity", "Smile", "WuHu" };
+
+    // Meets four friends by opening and closing Happy's dialog four times, then opens Level 2.
+    static void ToLevel2()
+    {
+        Play.Run("new");
+        for (int i = 0; i < 8; i++)
+            Play.Run("e");
+        Play.Run("level2");
+        Assert.Equal("Level 2", SceneManager.GetActiveScene().name);
+    }
+
     static void AssertAt(float x, float y, Vector3 position)
     {
         Assert.Equal(x, position.x, 3);
@@ -65,6 +77,38 @@ public class JobTests
         Play.Run("left 25");
         Assert.False(Find("Happy prompt").activeSelf);
         Assert.DoesNotContain("prompt", Play.Run("ball 4 0"));
+        ToLevel2();
+        foreach (string tag in OneLineFriends)
+        {
+            string screen = Play.Run("right 40");
+            Assert.Equal(tag + " prompt: PRESS E TO TALK", Assert.Single(screen.Split(Environment.NewLine), l => l.Contains("prompt")));
+        }
+    }
+
+    [Fact]
+    public void J5_EOpensEachOneLineFriendsDialogAndTheNextECloses()
+    {
+        ToLevel2();
+        string screen = Play.Run("e");
+        string[] lines = { "lol so funny", "yes and that is good", "Hello, nice to see you!", "ive been waiting for you", "oh my gosh hi", "sorry for what i have done", "i really like this", "yay lets go let's go" };
+        for (int i = 0; i < OneLineFriends.Length; i++)
+            Assert.Contains(OneLineFriends[i] + " dialog: " + lines[i], screen);
+        Assert.DoesNotContain("dialog", Play.Run("e"));
+    }
+
+    [Fact]
+    public void J6_HappysClosedDialogCountsAFriendMetThatTheOthersTell()
+    {
+        Play.Run("new");
+        string screen = Play.Run("e");
+        Assert.Contains("Happy dialog: I'm really happy to see you!", screen);
+        foreach (string tag in new[] { "Smile", "Laugh", "Oh ye", "Wu Hu" })
+            Assert.Contains(tag + " dialog: Help another friend to meet me.", screen);
+        screen = Play.Run("e");
+        Assert.Equal(1, GameManager.GM.FriendCounter);
+        Assert.DoesNotContain("Happy dialog", screen);
+        foreach (string tag in new[] { "Smile", "Laugh", "Oh ye", "Wu Hu" })
+            Assert.Contains(tag + " dialog: You met another friend - 1/4", screen);
     }
 
     [Fact]
@@ -90,6 +134,21 @@ public class JobTests
         Play.Run("checkpoint");
         Assert.Equal(3, Engine.Objects.Count(o => o.name == "TopLine"));
         Assert.Equal(new Vector3(4, 3, 0), GameManager.GM.lastCheckPointPos);
+    }
+
+    [Fact]
+    public void J10_Level2OpensOnlyAtFourFriendsMet()
+    {
+        Play.Run("new");
+        for (int i = 0; i < 6; i++)
+            Play.Run("e");
+        Play.Run("level2");
+        Assert.Equal(3, GameManager.GM.FriendCounter);
+        Assert.Equal("Level 1", SceneManager.GetActiveScene().name);
+        Play.Run("e");
+        Play.Run("e");
+        Play.Run("level2");
+        Assert.Equal("Level 2", SceneManager.GetActiveScene().name);
     }
 
     [Fact]
