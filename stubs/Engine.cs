@@ -47,6 +47,7 @@ namespace UnityEngine
                 if (behaviour.gameObject.activeSelf)
                     behaviour.Send("Update");
             Triggers();
+            // Frame lengths add up with rounding, so an Invoke is due within a microsecond.
             foreach (var invoke in invokes.Where(i => i.due <= time + 1e-6).ToList())
             {
                 invokes.Remove(invoke);
