@@ -102,5 +102,10 @@ namespace UnityEngine
             this.b = b;
             this.a = a;
         }
+
+        public override string ToString()
+        {
+            return FormattableString.Invariant($"({r:F2}, {g:F2}, {b:F2}, {a:F2})");
+        }
     }
 }

@@ -115,9 +115,9 @@ public class JobTests
     public void J7_ClickingAFriendSetsItsColour()
     {
         Play.Run("new");
-        Play.Run("click Happy");
-        Color color = Find("Happy").GetComponent<SpriteRenderer>().color;
-        Assert.Equal((255f, 255f, 255f, 200f), (color.r, color.g, color.b, color.a));
+        string screen = Play.Run("click Happy");
+        Assert.Contains("Happy colour: (255.00, 255.00, 255.00, 200.00)", screen);
+        Assert.DoesNotContain("Smile colour", screen);
     }
 
     [Fact]
