@@ -96,9 +96,9 @@ public static class Play
         }
         foreach (GameObject sheet in Engine.Objects.Where(o => o.activeSelf && o.GetComponent<TextMeshProUGUI>()))
             lines.Add(sheet.name + ": " + sheet.GetComponent<TextMeshProUGUI>().text);
-        foreach (GameObject sprite in Engine.Objects.Where(o => o.activeSelf && o.GetComponent<SpriteRenderer>()
-                && !o.GetComponent<SpriteRenderer>().color.Equals(new Color(1, 1, 1, 1))))
-            lines.Add(sprite.tag + " colour: " + sprite.GetComponent<SpriteRenderer>().color);
+        foreach (SpriteRenderer sprite in Engine.Objects.Where(o => o.activeSelf).Select(o => o.GetComponent<SpriteRenderer>()))
+            if (sprite && !sprite.color.Equals(new Color(1, 1, 1, 1)))
+                lines.Add(sprite.tag + " colour: " + sprite.color);
         return string.Join(Environment.NewLine, lines) + Environment.NewLine;
     }
 }
