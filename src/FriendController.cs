@@ -14,6 +14,7 @@ public class FriendController : MonoBehaviour
     public GameObject DialogSheet;
     public TMPro.TextMeshProUGUI InteractText;
     public GameObject InteractSheet;
+    private bool PlayerNear;
 
     /// <summary>
     /// The count of friends met is GameManager.GM.FriendCounter, which every friend shares.
@@ -37,6 +38,7 @@ public class FriendController : MonoBehaviour
         {
             //show the interact text
             InteractSheet.SetActive(true);
+            PlayerNear = true;
             InteractText.text = "PRESS E TO TALK";
         }
     }
@@ -50,12 +52,13 @@ public class FriendController : MonoBehaviour
         {
             //leave
             InteractSheet.SetActive(false);
+            PlayerNear = false;
         }
     }
 
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Happy")
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear && this.gameObject.tag == "Happy")
         {
             bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET
@@ -70,7 +73,7 @@ public class FriendController : MonoBehaviour
         }
         
         // "Smile", "Laugh", "Oh ye" and "Wu Hu" share this body. Only "Happy" changes the count.
-        if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Smile")
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear && this.gameObject.tag == "Smile")
         {
             DialogSheet.SetActive(true);
             // At count 2 the text reads "You met another friend - 2/4". The char '/' and the 4 are
@@ -80,7 +83,7 @@ public class FriendController : MonoBehaviour
             else
                 DialogText.text = "You met another friend - " + FriendCounter + '/' + 4;
         }
-        if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Laugh")
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear && this.gameObject.tag == "Laugh")
         {
             DialogSheet.SetActive(true);
             if (FriendCounter == 0)
@@ -89,7 +92,7 @@ public class FriendController : MonoBehaviour
                 DialogText.text = "You met another friend - " + FriendCounter + '/' + 4;
         }
 
-        if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Oh ye")
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear && this.gameObject.tag == "Oh ye")
         {
             DialogSheet.SetActive(true);
             if (FriendCounter == 0)
@@ -98,7 +101,7 @@ public class FriendController : MonoBehaviour
                 DialogText.text = "You met another friend - " + FriendCounter + '/' + 4;
         }
 
-        if (Input.GetKeyDown(KeyCode.E) && this.gameObject.tag == "Wu Hu")
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear && this.gameObject.tag == "Wu Hu")
         {
             DialogSheet.SetActive(true);
             if (FriendCounter == 0)

@@ -13,6 +13,7 @@ public class HappyController : MonoBehaviour
     public GameObject DialogSheet;
     public TMPro.TextMeshProUGUI InteractText;
     public GameObject InteractSheet;
+    private bool PlayerNear;
 
     public void OnTriggerEnter2D(Collider2D col)
     {
@@ -20,6 +21,7 @@ public class HappyController : MonoBehaviour
         {
             //show the interact text
             InteractSheet.SetActive(true);
+            PlayerNear = true;
             InteractText.text = "PRESS E TO TALK";
         }
     }
@@ -33,13 +35,14 @@ public class HappyController : MonoBehaviour
         {
             //leave
             InteractSheet.SetActive(false);
+            PlayerNear = false;
         }
     }
 
     void Update()
     {
         // GetKeyDown fires once per press, not while the key is held.
-        if (Input.GetKeyDown(KeyCode.E))
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear)
         {
             bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET

@@ -11,6 +11,7 @@ public class SmileController : MonoBehaviour
     public GameObject DialogSheet;
     public TMPro.TextMeshProUGUI InteractText;
     public GameObject InteractSheet;
+    private bool PlayerNear;
 
     public void OnTriggerEnter2D(Collider2D col)
     {
@@ -18,6 +19,7 @@ public class SmileController : MonoBehaviour
         {
             //show the interact text
             InteractSheet.SetActive(true);
+            PlayerNear = true;
             InteractText.text = "PRESS E TO TALK";
         }
     }
@@ -31,13 +33,14 @@ public class SmileController : MonoBehaviour
         {
             //leave
             InteractSheet.SetActive(false);
+            PlayerNear = false;
         }
     }
 
     void Update()
     {
         // GetKeyDown is true only in the press frame, not while held.
-        if (Input.GetKeyDown(KeyCode.E))
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear)
         {
             bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET

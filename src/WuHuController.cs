@@ -10,6 +10,7 @@ public class WuHuController : MonoBehaviour
     public GameObject DialogSheet;
     public TMPro.TextMeshProUGUI InteractText;
     public GameObject InteractSheet;
+    private bool PlayerNear;
 
     public void OnTriggerEnter2D(Collider2D col)
     {
@@ -17,6 +18,7 @@ public class WuHuController : MonoBehaviour
         {
             //show the interact text
             InteractSheet.SetActive(true);
+            PlayerNear = true;
             InteractText.text = "PRESS E TO TALK";
         }
     }
@@ -30,13 +32,14 @@ public class WuHuController : MonoBehaviour
         {
             //leave
             InteractSheet.SetActive(false);
+            PlayerNear = false;
         }
     }
 
     void Update()
     {
         // Fires once per press, in the frame the key went down.
-        if (Input.GetKeyDown(KeyCode.E))
+        if (Input.GetKeyDown(KeyCode.E) && PlayerNear)
         {
             bool wasOpen = DialogSheet.activeSelf;
             //SHOW DIALOG SHEET

@@ -23,6 +23,7 @@ public class JobTests
     static void ToLevel2()
     {
         Play.Run("new");
+        Play.Run("right 25");
         for (int i = 0; i < 8; i++)
             Play.Run("e");
         Play.Run("level2");
@@ -89,26 +90,31 @@ public class JobTests
     public void J5_EOpensEachOneLineFriendsDialogAndTheNextECloses()
     {
         ToLevel2();
-        string screen = Play.Run("e");
+        Assert.DoesNotContain("dialog", Play.Run("e"));
         string[] lines = { "lol so funny", "yes and that is good", "Hello, nice to see you!", "ive been waiting for you", "oh my gosh hi", "sorry for what i have done", "i really like this", "yay lets go let's go" };
         for (int i = 0; i < OneLineFriends.Length; i++)
-            Assert.Contains(OneLineFriends[i] + " dialog: " + lines[i], screen);
-        Assert.DoesNotContain("dialog", Play.Run("e"));
+        {
+            Play.Run("right 40");
+            string screen = Play.Run("e");
+            Assert.Equal(OneLineFriends[i] + " dialog: " + lines[i], Assert.Single(screen.Split(Environment.NewLine), l => l.Contains("dialog")));
+            Assert.DoesNotContain("dialog", Play.Run("e"));
+        }
     }
 
     [Fact]
     public void J6_HappysClosedDialogCountsAFriendMetThatTheOthersTell()
     {
         Play.Run("new");
+        Assert.DoesNotContain("dialog", Play.Run("e"));
+        Play.Run("right 65");
+        Assert.Equal("Smile dialog: Help another friend to meet me.", Assert.Single(Play.Run("e").Split(Environment.NewLine), l => l.Contains("dialog")));
+        Play.Run("left 40");
+        Assert.Contains("Happy dialog: I'm really happy to see you!", Play.Run("e"));
         string screen = Play.Run("e");
-        Assert.Contains("Happy dialog: I'm really happy to see you!", screen);
-        foreach (string tag in new[] { "Smile", "Laugh", "Oh ye", "Wu Hu" })
-            Assert.Contains(tag + " dialog: Help another friend to meet me.", screen);
-        screen = Play.Run("e");
         Assert.Equal(1, GameManager.GM.FriendCounter);
         Assert.DoesNotContain("Happy dialog", screen);
-        foreach (string tag in new[] { "Smile", "Laugh", "Oh ye", "Wu Hu" })
-            Assert.Contains(tag + " dialog: You met another friend - 1/4", screen);
+        Play.Run("right 40");
+        Assert.Contains("Smile dialog: You met another friend - 1/4", Play.Run("e"));
     }
 
     [Fact]
@@ -140,6 +146,7 @@ public class JobTests
     public void J10_Level2OpensOnlyAtFourFriendsMet()
     {
         Play.Run("new");
+        Play.Run("right 25");
         for (int i = 0; i < 6; i++)
             Play.Run("e");
         Play.Run("level2");
