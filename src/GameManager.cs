@@ -23,9 +23,22 @@ public class GameManager : MonoBehaviour
     /// </summary>
     public int FriendCounter;
 
+    /// <summary>
+    /// The checkpoint a restart carries into the reloaded scene, whose GameManager and Top Ball are new.
+    /// </summary>
+    static Vector3 restartCheckPointPos;
+
     void Awake()
     {
         GM = this;
+    }
+
+    void Start()
+    {
+        lastCheckPointPos = restartCheckPointPos;
+        restartCheckPointPos = Vector3.zero;
+        if (lastCheckPointPos != Vector3.zero)
+            TopBall.transform.position = lastCheckPointPos;
     }
 
     /// <summary>
@@ -39,9 +52,10 @@ public class GameManager : MonoBehaviour
 
     void RestartLevelDelayed()
     {
-        if (lastCheckPointPos != null)
+        if (lastCheckPointPos != Vector3.zero)
         { 
             //spawn back at last checkpoint
+            restartCheckPointPos = lastCheckPointPos;
             SceneManager.LoadScene(SceneManager.GetActiveScene().name);
             TopBall.transform.position = lastCheckPointPos;
         }

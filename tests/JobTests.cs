@@ -173,8 +173,8 @@ public class JobTests
         Assert.NotSame(before, GameManager.GM);
         Assert.True(ball == null);
         AssertAt(4.5f, 3.25f, ball.transform.position);
-        AssertAt(0, 3, Find("Top Ball").transform.position);
+        AssertAt(4.5f, 3.25f, Find("Top Ball").transform.position);
         AssertAt(0, 0, Find("Player").transform.position);
-        Assert.Equal(new Vector3(0, 0, 0), GameManager.GM.lastCheckPointPos);
+        Assert.Equal(new Vector3(4.5f, 3.25f, 0), GameManager.GM.lastCheckPointPos);
     }
 }
