@@ -23,7 +23,7 @@ public class PlayerController : MonoBehaviour
         Vector3 horiz = new Vector3(Input.GetAxis("Horizontal"), Input.GetAxis("Vertical"), 0);
 
         //fancy math function turns it into degrees
-        transform.rotation = Quaternion.EulerAngles(0f, 0f, -90f);
+        transform.rotation = Quaternion.Euler(0f, 0f, -90f);
 
         // At speed 3 and a 0.016 s frame, full input moves about 0.05 units per frame.
         PlayerRb.MovePosition(transform.position + horiz * MoveSpeed * Time.deltaTime);

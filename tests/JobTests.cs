@@ -64,6 +64,8 @@ public class JobTests
         Play.Run("new");
         Play.Run("right 30");
         AssertAt(1.5f, 0, Find("Player").transform.position);
+        Assert.Equal(-0.7071f, Find("Player").transform.rotation.z, 3);
+        Assert.Equal(0.7071f, Find("Player").transform.rotation.w, 3);
         Play.Run("wait 1");
         AssertAt(1.5f, 0, Find("Player").transform.position);
         Play.Run("down 20");
