@@ -24,7 +24,8 @@ public class GameManager : MonoBehaviour
     public int FriendCounter;
 
     /// <summary>
-    /// The checkpoint a restart carries into the reloaded scene, whose GameManager and Top Ball are new.
+    /// The checkpoint a restart carries into the reloaded scene, whose GameManager and Top Ball are
+    /// new.
     /// </summary>
     static Vector3 restartCheckPointPos;
 
