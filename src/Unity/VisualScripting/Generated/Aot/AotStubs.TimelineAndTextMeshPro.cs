@@ -26,12 +26,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Reflection cannot create a new generic instantiation at runtime in an AOT build, so
 			// a type argument list left out here would fail in the player while still working in
 			// the editor.
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			// Both Invoke overloads are referenced so that each is compiled for this
 			// instantiation. Removing either would leave that call path without code in AOT
 			// builds.
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)a;
 			// This is the single-argument shape of the invoker: one UnityEngine.Object in and bool
 			// out, matching the conversion above.
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -62,9 +62,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = a == b;
 			// The equality and inequality stubs all build this same closed type. Their bodies are
 			// identical because every operator here resolves to UnityEngine.Object.
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -354,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -365,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a != b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default;
 			_ = (bool)a;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			t.Invoke(default, a);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -642,9 +642,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 			_ = a == b;
-			var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			t.Invoke(default, a, b);
-			t.Invoke(default);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, a, b);
+			invoker.Invoke(default);
 		}
 	}
 }
