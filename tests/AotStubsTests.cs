@@ -10,7 +10,7 @@ using Xunit;
 public class AotStubsTests
 {
     [Fact]
-    public void J11_EveryStubOfTheSixFilesIsOnTheOnePreservedClassAndRunsToItsEnd()
+    public void EveryStubOfTheSixFilesIsOnTheOnePreservedClassAndRunsToItsEnd()
     {
         MethodInfo[] stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
         Assert.NotNull(typeof(AotStubs).GetCustomAttribute<PreserveAttribute>());

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// One test a job of ../shared/JOBS.md, played through the example's scenes and commands.
+// One test a job of the game, played through the example's scenes and commands.
 public class JobTests
 {
     public JobTests()
@@ -37,7 +37,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J1_MenuButtonsLoadTheScenesAndQuit()
+    public void MenuButtonsLoadTheScenesAndQuit()
     {
         Play.Run("new");
         Assert.Equal("Level 1", SceneManager.GetActiveScene().name);
@@ -52,14 +52,14 @@ public class JobTests
     }
 
     [Fact]
-    public void J2_TheSliderStoresTheVolume()
+    public void TheSliderStoresTheVolume()
     {
         Play.Run("volume 0.25");
         Assert.Equal(0.25f, Find("AudioManager").GetComponent<AudioManager>().audioVolume);
     }
 
     [Fact]
-    public void J3_ArrowsMoveThePlayerAtThreeUnitsASecond()
+    public void ArrowsMoveThePlayerAtThreeUnitsASecond()
     {
         Play.Run("new");
         Play.Run("right 30");
@@ -73,7 +73,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_OnlyThePlayerBringsUpAFriendsPrompt()
+    public void OnlyThePlayerBringsUpAFriendsPrompt()
     {
         Play.Run("new");
         Assert.Contains("Happy prompt: PRESS E TO TALK", Play.Run("right 25"));
@@ -89,7 +89,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_EOpensEachOneLineFriendsDialogAndTheNextECloses()
+    public void EOpensEachOneLineFriendsDialogAndTheNextECloses()
     {
         ToLevel2();
         Assert.DoesNotContain("dialog", Play.Run("e"));
@@ -104,7 +104,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_HappysClosedDialogCountsAFriendMetThatTheOthersTell()
+    public void HappysClosedDialogCountsAFriendMetThatTheOthersTell()
     {
         Play.Run("new");
         Assert.DoesNotContain("dialog", Play.Run("e"));
@@ -120,7 +120,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_ClickingAFriendSetsItsColour()
+    public void ClickingAFriendSetsItsColour()
     {
         Play.Run("new");
         string screen = Play.Run("click Happy");
@@ -129,7 +129,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_TheTopBallOnTheTopLineRecordsACheckpoint()
+    public void TheTopBallOnTheTopLineRecordsACheckpoint()
     {
         Play.Run("new");
         Play.Run("right 80");
@@ -145,7 +145,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J10_Level2OpensOnlyAtFourFriendsMet()
+    public void Level2OpensOnlyAtFourFriendsMet()
     {
         Play.Run("new");
         Play.Run("right 25");
@@ -161,7 +161,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_RestartReloadsTheLevelOneSecondLater()
+    public void RestartReloadsTheLevelOneSecondLater()
     {
         Play.Run("new");
         Play.Run("ball 4.5 3.25");
